@@ -16,10 +16,9 @@ namespace BPSessClose
 		}
 		private void DisposeComponents()
 		{
-			System.ComponentModel.Container container = components;
-			if (container != null)
+			if (components != null)
 			{
-				((System.IDisposable)container).Dispose();
+				components.Dispose();
 			}
 		}
 		void InitializeComponent()
