@@ -25,7 +25,7 @@ namespace BPSessClose
 		{
 			components = new System.ComponentModel.Container();
 			this.Size = new System.Drawing.Size(300, 300);
-			((System.Windows.Forms.Form)(this)).Text = "Form1";
+			this.Text = "Form1";
 			this.Padding = new System.Windows.Forms.Padding(0);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		}
